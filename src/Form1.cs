@@ -17,8 +17,8 @@ namespace XSLT_parser
 			openFileDialog1.InitialDirectory = Directory.GetCurrentDirectory().Replace(@"\bin\Debug", "");
 
 			var curDir = Directory.GetCurrentDirectory().Replace(@"\bin\Debug", "");
-			txtXML.Text = Directory.GetCurrentDirectory() + @"\input.xml";
-			txtXSLT.Text = Directory.GetCurrentDirectory() + @"\parser.xslt";
+			txtXML.Text = curDir + @"\input.xml";
+			txtXSLT.Text = curDir + @"\parser.xslt";
 		}
 
 		private void btGetXSLT_Click(object sender, EventArgs e)

@@ -1,0 +1,81 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using Xunit;
+
+// The tests change the process's working folder.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace XSLT_parser.Tests
+{
+	public class Form1Tests : IDisposable
+	{
+		private readonly string oldDir = Directory.GetCurrentDirectory();
+		private readonly TextWriter oldOut = Console.Out;
+		private readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+		public Form1Tests()
+		{
+			Directory.CreateDirectory(dir);
+			foreach (var name in new[] { "input.xml", "parser.xslt" })
+			{
+				File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name), Path.Combine(dir, name));
+			}
+			Directory.SetCurrentDirectory(dir);
+		}
+
+		public void Dispose()
+		{
+			Console.SetOut(oldOut);
+			Directory.SetCurrentDirectory(oldDir);
+			Directory.Delete(dir, true);
+		}
+
+		private static string Run(Form1 form)
+		{
+			var console = new StringWriter();
+			Console.SetOut(console);
+			form.Show();
+			((Button)form.Controls["btRun"]).PerformClick();
+			return console.ToString();
+		}
+
+		[Fact]
+		public void StartAndRunOnTheDefaultsWritesTheItemsWithoutTheRemoveDeclarations()
+		{
+			using (var form = new Form1())
+			{
+				Run(form);
+			}
+
+			var html = File.ReadAllText(Path.Combine(dir, "output.html"));
+			var input = new XmlDocument();
+			input.Load(Path.Combine(dir, "input.xml"));
+			foreach (XmlNode item in input.SelectNodes("//item"))
+			{
+				Assert.Contains(item.InnerText, html);
+			}
+			Assert.DoesNotContain(@"xmlns:asp=""remove""", html);
+			Assert.DoesNotContain(@"xmlns:ihlpcc=""remove""", html);
+			Assert.DoesNotContain(@"xmlns:bdp=""remove""", html);
+		}
+
+		[Fact]
+		public void RunWithAMissingXmlFilePrintsTheErrorAndWritesNothing()
+		{
+			string console;
+			using (var form = new Form1())
+			{
+				form.Controls["txtXML"].Text = Path.Combine(dir, "missing.xml");
+				console = Run(form);
+			}
+
+			Assert.StartsWith("Error:" + Environment.NewLine, console);
+			Assert.Contains("missing.xml", console);
+			Assert.False(File.Exists(Path.Combine(dir, "output.html")));
+		}
+	}
+}
