@@ -34,8 +34,8 @@ namespace XSLT_parser
 		private void openFileDialog1_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			// A single dialog serves both buttons, so the chosen file's extension, not the button
-			// pressed, decides which box is filled; ".xml" is matched case-sensitively.
-			if (openFileDialog1.FileName.EndsWith(".xml"))
+			// pressed, decides which box is filled; ".xml" is matched regardless of case.
+			if (openFileDialog1.FileName.EndsWith(".xml", StringComparison.OrdinalIgnoreCase))
 			{
 				txtXML.Text = openFileDialog1.FileName;
 			}

@@ -77,5 +77,21 @@ namespace XSLT_parser.Tests
 			Assert.Contains("missing.xml", console);
 			Assert.False(File.Exists(Path.Combine(dir, "output.html")));
 		}
+
+		[Fact]
+		public void PickingAFileFillsTheBoxThatItsExtensionNamesRegardlessOfCase()
+		{
+			using (var form = new Form1())
+			{
+				var dialog = (OpenFileDialog)typeof(Form1).GetField("openFileDialog1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+				var onFileOk = typeof(FileDialog).GetMethod("OnFileOk", BindingFlags.Instance | BindingFlags.NonPublic);
+				foreach (var pick in new[] { new[] { "data.xml", "txtXML" }, new[] { "style.xslt", "txtXSLT" }, new[] { "DATA.XML", "txtXML" } })
+				{
+					dialog.FileName = Path.Combine(dir, pick[0]);
+					onFileOk.Invoke(dialog, new object[] { new CancelEventArgs() });
+					Assert.Equal(dialog.FileName, form.Controls[pick[1]].Text);
+				}
+			}
+		}
 	}
 }
