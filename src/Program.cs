@@ -12,7 +12,6 @@ namespace XSLT_parser
 		static void Main()
 		{
 			Application.EnableVisualStyles();
-			Application.SetCompatibleTextRenderingDefault(false);
 			Application.Run(new Form1());
 		}
 	}
