@@ -72,6 +72,7 @@ namespace XSLT_parser
 			{
 				Console.WriteLine("Error:");
 				Console.WriteLine(ex.Message);
+				MessageBox.Show(ex.Message, "Error");
 			}
 		}
 	}

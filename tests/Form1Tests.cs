@@ -39,7 +39,21 @@ namespace XSLT_parser.Tests
 			var console = new StringWriter();
 			Console.SetOut(console);
 			form.Show();
-			((Button)form.Controls["btRun"]).PerformClick();
+			// Run shows an error in a message box as well: note its caption and close it.
+			using (var timer = new Timer { Interval = 100 })
+			{
+				timer.Tick += (sender, e) =>
+				{
+					var shown = Application.OpenForms[Application.OpenForms.Count - 1];
+					if (shown != form)
+					{
+						console.WriteLine("Shown: " + shown.Text);
+						shown.Close();
+					}
+				};
+				timer.Start();
+				((Button)form.Controls["btRun"]).PerformClick();
+			}
 			return console.ToString();
 		}
 
@@ -64,7 +78,7 @@ namespace XSLT_parser.Tests
 		}
 
 		[Fact]
-		public void RunWithAMissingXmlFilePrintsTheErrorAndWritesNothing()
+		public void RunWithAMissingXmlFilePrintsAndShowsTheErrorAndWritesNothing()
 		{
 			string console;
 			using (var form = new Form1())
@@ -75,6 +89,7 @@ namespace XSLT_parser.Tests
 
 			Assert.StartsWith("Error:" + Environment.NewLine, console);
 			Assert.Contains("missing.xml", console);
+			Assert.Contains("Shown: Error", console);
 			Assert.False(File.Exists(Path.Combine(dir, "output.html")));
 		}
 
